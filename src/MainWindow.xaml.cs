@@ -19,18 +19,18 @@ namespace TabControlStyleSelected
         {
             // Side-panel clicks are checked first; a click inside a panel item writes that item's
             // header and returns, so the enclosing tab's header does not overwrite it.
-            var tabItem = (e.OriginalSource as UIElement).ParentOfType<RadPanelBarItem>();
-            if (tabItem != null)
+            var panelBarItem = (e.OriginalSource as UIElement).ParentOfType<RadPanelBarItem>();
+            if (panelBarItem != null)
             {
                 // Only items in the first RadPanelBar found under the tab control are matched, and
                 // the first TextBox found receives the text.
                 var items = (e.Source as RadTabControl).ChildrenOfType<RadPanelBar>()[0].ChildrenOfType<RadPanelBarItem>();
                 foreach (var item in items)
                 {
-                    if (item == tabItem)
+                    if (item == panelBarItem)
                     {
                         var textbox = (e.Source as RadTabControl).ChildrenOfType<TextBox>()[0];
-                        textbox.Text = tabItem.Header.ToString();
+                        textbox.Text = panelBarItem.Header.ToString();
                         return;
                     }
                 }
